@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Globalization;
 using System.Threading;
+using System.Linq;
 namespace 零件查询系统单机版
 {
     public static class Language
@@ -84,7 +85,7 @@ namespace 零件查询系统单机版
         private static void SetDropDownItems(ToolStripItemCollection items)
         {
             // Covers these items and their children only, so deeper submenus keep their old text.
-            foreach (ToolStripMenuItem mi in items)
+            foreach (ToolStripMenuItem mi in items.OfType<ToolStripMenuItem>())
             {
                 res.ApplyResources(mi, mi.Name);
                 if (mi.DropDownItems.Count != 0)
@@ -92,7 +93,7 @@ namespace 零件查询系统单机版
                     res.ApplyResources(mi, mi.Name);
                     if (mi.DropDownItems.Count != 0)
                     {
-                        foreach (ToolStripMenuItem rad in mi.DropDownItems)
+                        foreach (ToolStripMenuItem rad in mi.DropDownItems.OfType<ToolStripMenuItem>())
                         {
                             res.ApplyResources(rad, rad.Name);
                         }

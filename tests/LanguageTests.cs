@@ -16,6 +16,8 @@ namespace 零件查询系统单机版
                 Assert.Equal("语言", menu.Text);
                 Assert.Equal("中文", menu.DropDownItems[0].Text);
                 Assert.Equal("English", menu.DropDownItems[1].Text);
+                menu.DropDownItems.Add(new ToolStripSeparator());
+                ((ToolStripMenuItem)menu.DropDownItems[0]).DropDownItems.Add(new ToolStripSeparator());
 
                 menu.DropDownItems[1].PerformClick();
                 Assert.Equal("Parts Query System", form.Text);
