@@ -93,9 +93,9 @@ namespace 零件查询系统单机版
                     res.ApplyResources(mi, mi.Name);
                     if (mi.DropDownItems.Count != 0)
                     {
-                        foreach (ToolStripMenuItem rad in mi.DropDownItems.OfType<ToolStripMenuItem>())
+                        foreach (ToolStripMenuItem child in mi.DropDownItems.OfType<ToolStripMenuItem>())
                         {
-                            res.ApplyResources(rad, rad.Name);
+                            res.ApplyResources(child, child.Name);
                         }
                     }
                 }
